@@ -41,6 +41,18 @@ namespace FalsePositivesFix.My {
             }
         }
     }
+    
+    [global::Microsoft.VisualBasic.HideModuleName()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal static class MySettingsProperty {
+        
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static MySettings Settings {
+            get {
+                return MySettings.Default;
+            }
+        }
+    }
 }
 
 namespace FalsePositivesFix.My {
