@@ -14,17 +14,15 @@ public partial class frmMain
 
 	private void btnGo_Click(object sender, System.EventArgs e)
 	{
-		RegistryKey oReg = default;
+		RegistryKey oReg = null;
 		string sPath = "";
-		oReg = null;
 
 		try
 		{
 
-			bool regKeyValueIsWriteable = true;
 			// A missing key returns null and is skipped; lacking write access to HKLM throws, and
 			// the catch reports it.
-			oReg = My.MyProject.Computer.Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Office\\14.0\\Common\\InstallRoot", regKeyValueIsWriteable);
+			oReg = My.MyProject.Computer.Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Office\\14.0\\Common\\InstallRoot", true);
 			if (oReg is not null)
 			{
 				// Writes an empty string rather than deleting the value, so the Path value still
@@ -33,7 +31,7 @@ public partial class frmMain
 				oReg.Close();
 			}
 
-			oReg = My.MyProject.Computer.Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Office\\15.0\\Common\\InstallRoot", regKeyValueIsWriteable);
+			oReg = My.MyProject.Computer.Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Office\\15.0\\Common\\InstallRoot", true);
 			if (oReg is not null)
 			{
 				oReg.SetValue("Path", sPath);
