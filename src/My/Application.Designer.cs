@@ -123,8 +123,7 @@ namespace FalsePositivesFix.My {
                         return new T();
                     }
                     catch (System.Reflection.TargetInvocationException ex) when (ex.InnerException is { }) {
-                        string t = Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message);
-                        throw new System.InvalidOperationException(t, ex.InnerException);
+                        throw new System.InvalidOperationException(Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
                     }
                     finally {
                         FalsePositivesFix.My.MyProject.MyForms.m_FormBeingCreated.Remove(typeof(T));
